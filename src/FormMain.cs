@@ -1,3 +1,6 @@
+using System;
+using System.ComponentModel;
+using System.IO;
 using System.Windows.Forms;
 using RalnoNix.Data;
 
@@ -21,9 +24,84 @@ namespace RalnoNix
         private DataSetApp dat = new DataSetApp();
         private FileTools fileTools = new FileTools();
 
+        // 提示信息，随语言切换
+        private string msgReadFailed;
+        private string msgSaveFailed;
+
         public FormMain()
         {
             InitializeComponent();
+            // BindingList 直接包装 dat.dataChannel，表格中的修改写入同一组对象
+            dgv_Channel.DataSource = new BindingList<DataChnInfo>(dat.dataChannel);
+            pg_SysFunc.SelectedObject = dat.dataSysFunc;
         }
+
+        private void FormMain_Load(object sender, EventArgs e)
+        {
+            ChangeFormLanguage(lang);
+        }
+
+        #region 文件
+        private void menu_Open_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
+            if (fileTools.read(openFileDialog.FileName, dat))
+            {
+                // read() 直接改写 dat 中的对象，重新显示
+                dgv_Channel.Refresh();
+                pg_SysFunc.Refresh();
+            }
+            else
+            {
+                MessageBox.Show(this, msgReadFailed, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void menu_Save_Click(object sender, EventArgs e)
+        {
+            // 正在编辑的单元格先写回 dat
+            dgv_Channel.EndEdit();
+            if (saveFileDialog.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
+            bool blFlg;
+            using (Stream stream = saveFileDialog.OpenFile())
+            {
+                blFlg = fileTools.save(stream, dat);
+            }
+            if (!blFlg)
+            {
+                MessageBox.Show(this, msgSaveFailed, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        #endregion
+
+        #region 窗口国际化
+        private void ChangeFormLanguage(string lang)
+        {
+            if (lang == "Chinese")
+            {
+                this.Text = "信道配置";
+                menu_File.Text = "文件";
+                menu_Open.Text = "打开...";
+                menu_Save.Text = "保存...";
+                msgReadFailed = "无法读取该文件。";
+                msgSaveFailed = "无法保存该文件。";
+            }
+            else
+            {
+                this.Text = "Channel Configuration";
+                menu_File.Text = "File";
+                menu_Open.Text = "Open...";
+                menu_Save.Text = "Save...";
+                msgReadFailed = "The file could not be read.";
+                msgSaveFailed = "The file could not be saved.";
+            }
+        }
+        #endregion
     }
 }
