@@ -28,6 +28,9 @@ namespace RalnoNix
             this.menu_File = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_Open = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_Save = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu_Settings = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu_Port = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu_Language = new System.Windows.Forms.ToolStripMenuItem();
             this.dgv_Channel = new System.Windows.Forms.DataGridView();
             this.pg_SysFunc = new System.Windows.Forms.PropertyGrid();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
@@ -39,7 +42,8 @@ namespace RalnoNix
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.menu_File});
+            this.menu_File,
+            this.menu_Settings});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(900, 24);
@@ -64,6 +68,26 @@ namespace RalnoNix
             this.menu_Save.Name = "menu_Save";
             this.menu_Save.Text = "保存...";
             this.menu_Save.Click += new System.EventHandler(this.menu_Save_Click);
+            // 
+            // menu_Settings
+            // 
+            this.menu_Settings.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menu_Port,
+            this.menu_Language});
+            this.menu_Settings.Name = "menu_Settings";
+            this.menu_Settings.Text = "设置";
+            // 
+            // menu_Port
+            // 
+            this.menu_Port.Name = "menu_Port";
+            this.menu_Port.Text = "通信端口...";
+            this.menu_Port.Click += new System.EventHandler(this.menu_Port_Click);
+            // 
+            // menu_Language
+            // 
+            this.menu_Language.Name = "menu_Language";
+            this.menu_Language.Text = "语言设置...";
+            this.menu_Language.Click += new System.EventHandler(this.menu_Language_Click);
             // 
             // dgv_Channel
             // 
@@ -121,6 +145,9 @@ namespace RalnoNix
         private System.Windows.Forms.ToolStripMenuItem menu_File;
         private System.Windows.Forms.ToolStripMenuItem menu_Open;
         private System.Windows.Forms.ToolStripMenuItem menu_Save;
+        private System.Windows.Forms.ToolStripMenuItem menu_Settings;
+        private System.Windows.Forms.ToolStripMenuItem menu_Port;
+        private System.Windows.Forms.ToolStripMenuItem menu_Language;
         private System.Windows.Forms.DataGridView dgv_Channel;
         private System.Windows.Forms.PropertyGrid pg_SysFunc;
         private System.Windows.Forms.OpenFileDialog openFileDialog;

@@ -80,6 +80,28 @@ namespace RalnoNix
         }
         #endregion
 
+        #region 设置
+        private void menu_Port_Click(object sender, EventArgs e)
+        {
+            // FormCom 在确定时自己写入 FormMain.portName
+            using (FormCom formCom = new FormCom(portName))
+            {
+                formCom.ShowDialog(this);
+            }
+        }
+
+        private void menu_Language_Click(object sender, EventArgs e)
+        {
+            using (FormLanguage formLanguage = new FormLanguage())
+            {
+                if (formLanguage.ShowDialog(this) == DialogResult.OK)
+                {
+                    ChangeFormLanguage(lang);
+                }
+            }
+        }
+        #endregion
+
         #region 窗口国际化
         private void ChangeFormLanguage(string lang)
         {
@@ -89,6 +111,9 @@ namespace RalnoNix
                 menu_File.Text = "文件";
                 menu_Open.Text = "打开...";
                 menu_Save.Text = "保存...";
+                menu_Settings.Text = "设置";
+                menu_Port.Text = "通信端口...";
+                menu_Language.Text = "语言设置...";
                 msgReadFailed = "无法读取该文件。";
                 msgSaveFailed = "无法保存该文件。";
             }
@@ -98,6 +123,9 @@ namespace RalnoNix
                 menu_File.Text = "File";
                 menu_Open.Text = "Open...";
                 menu_Save.Text = "Save...";
+                menu_Settings.Text = "Settings";
+                menu_Port.Text = "Communication Port...";
+                menu_Language.Text = "Language...";
                 msgReadFailed = "The file could not be read.";
                 msgSaveFailed = "The file could not be saved.";
             }
