@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using RalnoNix;
 using Xunit;
 
 namespace RalnoNix.Tests

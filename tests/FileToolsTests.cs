@@ -1,5 +1,5 @@
 using System.IO;
-using RalnoNix;
+using System.Text;
 using RalnoNix.Data;
 using Xunit;
 
@@ -40,13 +40,11 @@ namespace RalnoNix.Tests
             return path;
         }
 
-        private string Saved(DataSetApp dat)
+        private string SavedText(DataSetApp dat)
         {
             MemoryStream stream = new MemoryStream();
             Assert.True(fileTools.save(stream, dat));
-            string path = Path.GetTempFileName();
-            File.WriteAllBytes(path, stream.ToArray());
-            return path;
+            return Encoding.UTF8.GetString(stream.ToArray());
         }
 
         private static void AssertSame(DataSetApp expected, DataSetApp actual)
@@ -71,7 +69,7 @@ namespace RalnoNix.Tests
         {
             DataSetApp dat = Filled();
             FormMain.FlgSet = flgSet;
-            string path = Saved(dat);
+            string path = Write(SavedText(dat));
             FormMain.FlgSet = !flgSet;
 
             DataSetApp back = new DataSetApp();
@@ -83,8 +81,7 @@ namespace RalnoNix.Tests
         [Fact]
         public void NonNumberInChannelFailsAndLeavesTarget()
         {
-            string text = File.ReadAllText(Saved(Filled()));
-            string path = Write(text.Replace("power=\"0\"", "power=\"high\""));
+            string path = Write(SavedText(Filled()).Replace("power=\"0\"", "power=\"high\""));
 
             DataSetApp target = new DataSetApp();
             Assert.False(fileTools.read(path, target));
@@ -94,8 +91,7 @@ namespace RalnoNix.Tests
         [Fact]
         public void FileWithoutRootLeavesTarget()
         {
-            string text = File.ReadAllText(Saved(Filled()));
-            string path = Write(text.Replace("CYLALOR", "OTHER"));
+            string path = Write(SavedText(Filled()).Replace("CYLALOR", "OTHER"));
 
             DataSetApp target = new DataSetApp();
             Assert.True(fileTools.read(path, target));
