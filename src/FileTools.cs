@@ -252,8 +252,8 @@ namespace RalnoNix
                     dat.dataSysFunc.Save = ldat.dataSysFunc.Save;
                     dat.dataSysFunc.Beep = ldat.dataSysFunc.Beep;
                 }
-                // This also returns true when the root tag was absent and nothing was copied.
-                return true;
+                // Without the root tag nothing was copied, so that is a failure.
+                return flg;
             }
             catch
             {

@@ -89,12 +89,12 @@ namespace RalnoNix.Tests
         }
 
         [Fact]
-        public void FileWithoutRootLeavesTarget()
+        public void FileWithoutRootFailsAndLeavesTarget()
         {
             string path = Write(SavedText(Filled()).Replace("CYLALOR", "OTHER"));
 
             DataSetApp target = new DataSetApp();
-            Assert.True(fileTools.read(path, target));
+            Assert.False(fileTools.read(path, target));
             AssertSame(new DataSetApp(), target);
         }
 
