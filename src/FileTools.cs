@@ -5,7 +5,7 @@ using RalnoNix.Data;
 namespace RalnoNix
 {
     /// <summary>
-    /// Writes and reads the configuration XML: an CYLALOR root, a chlist of 25 CH elements, and a
+    /// Writes and reads the configuration XML: a CYLALOR root, a chlist of 25 CH elements, and a
     /// paraconfig holding Para1 and Para2.
     /// </summary>
     class FileTools
@@ -21,10 +21,10 @@ namespace RalnoNix
         /// <summary>
         /// 保存配置文件
         /// </summary>
-        /// <param name="path">文件保存路径</param>
+        /// <param name="stream">写入配置文件的流</param>
         /// <param name="dat"></param>
         /// <returns>返回是否成功进行归档</returns>
-        public bool save(Stream path, DataSetApp dat)
+        public bool save(Stream stream, DataSetApp dat)
         {
             bool blFlg = false;
             //实例化XML数据输出System.Xml.XmlWriterSettings，并设置适当的属性
@@ -34,7 +34,7 @@ namespace RalnoNix
             xWriSet.Indent = true;
             xWriSet.NewLineOnAttributes = true;
             //创建文档
-            XmlWriter xWri = XmlWriter.Create(path, xWriSet);
+            XmlWriter xWri = XmlWriter.Create(stream, xWriSet);
             // Any exception while writing, such as a channel array shorter than 25, returns false.
             // The writer is still closed afterwards.
             try
