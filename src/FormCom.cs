@@ -22,8 +22,7 @@ namespace RalnoNix
 
         private void FormCom_Load(object sender, EventArgs e)
         {
-            string lang = FormMain.lang;
-            ChangeFormLanguage(lang);
+            ChangeFormLanguage(FormMain.lang);
             // If no ports are found, the list stays empty and nothing is selected, so OK then
             // stores an empty port name.
             string[] ports = SerialPort.GetPortNames();                 //获取有效
